@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using CategoryManagement.Domain.Specifications;
+using Newtonsoft.Json;
+using Witline.Core.Domain;
+using Witline.Core.Domain.Helpers;
+
+namespace CategoryManagement.Domain.Entities.Common
+{
+    /// <summary>
+    /// A command entry, optionally scoped to a SubCategory and Location, with the same ordering,
+    /// colour and approval fields as the other records.
+    /// </summary>
+    public class CommandType : BaseEntity
+    {
+        /// <summary>
+        /// Optional scoping. null means no category.
+        /// </summary>
+        public Guid? SubCategoryId { get; set; }
+        public SubCategory SubCategory { get; set; }
+        public Guid? LocationId { get; set; }
+        public Location Location { get; set; }
+   
+   public int SeqNo { get; set; } 
+   public Guid? LingoNameId { get; set; }
+        public LingoName LingoName { get; set; }
+   
+   public string NameDetail { get; set; } 
+   public string ExtendedDataRecord { get; set; } 
+   public string UiColor { get; set; } 
+   public string UiTextColor { get; set; } 
+   public Guid? IConBuilderId { get; set; }
+        public IConBuilder IConBuilder { get; set; }
+   
+   public Guid? RoleTypeId { get; set; }
+        public RoleType RoleType { get; set; }
+   
+   /// <summary>
+   /// null means pending and false means rejected.
+   /// </summary>
+   public bool? IsApproved { get; set; } 
+   public bool IsDefault { get; set; } 
+   public bool IsLock { get; set; } 
+   public bool IsBin { get; set; } 
+   /// <summary>
+   /// Default consent key for this entity type.
+   /// </summary>
+   public int ConsentKey { get; set; } = 137191;
+
+
+
+    }
+}

@@ -1,0 +1,183 @@
+using System;
+using Witline.Core.Domain;
+
+namespace CategoryManagement.Domain.Entities.Common
+{
+    /// <summary>
+    /// This is a entity for status
+    /// </summary>
+    public class Status : BaseEntity
+    {
+
+        /// <summary>
+        /// Optional owning sub category; null leaves the status unattached.
+        /// </summary>
+        public Guid? SubCategoryId { get; set; }
+
+        /// <summary>
+        /// Navigation for SubCategoryId; it is null when the sub category was not loaded.
+        /// </summary>
+        public SubCategory SubCategory { get; set; }
+
+
+        /// <summary>
+        /// Optional location scope; null means no location is set.
+        /// </summary>
+        public Guid? LocationId { get; set; }
+
+        /// <summary>
+        /// Navigation for LocationId; it is null when the location was not loaded.
+        /// </summary>
+        public Location Location { get; set; }
+
+        /// <summary>
+        /// This is a property for Status record No
+        /// </summary>
+        public string StatusRecordNo { get; set; }
+
+
+        /// <summary>
+        /// This is a property for sequence number
+        /// </summary>
+        public int SeqNo { get; set; }
+
+
+        /// <summary>
+        /// This is a foreign key for translated name
+        /// </summary>
+        public Guid? LingoNameId { get; set; }
+        /// <summary>
+        /// Navigation for LingoNameId; it is null when the translated name was not loaded.
+        /// </summary>
+        public LingoName LingoName { get; set; }
+
+        /// <summary>
+        /// This is a property for validated name
+        /// </summary>
+        public string NameDetail { get; set; }
+
+
+        /// <summary>
+        /// This is a property for Status proposer id
+        /// </summary>
+        public string StatusProposerId { get; set; }
+
+        /// <summary>
+        /// This is a property for status proposer affiliation
+        /// </summary>
+        public string ProposerAffiliationBaseEntityAPI { get; set; }
+
+
+        /// <summary>
+        /// This is a property for start or not
+        /// </summary>
+        public bool IsStart { get; set; }
+        /// <summary>
+        /// This is a property for Pending or not
+        /// </summary>
+        public bool IsPending { get; set; }
+        /// <summary>
+        /// This is a property for state
+        /// </summary>
+        public int State { get; set; }
+        /// <summary>
+        /// This is a property for Postpone or not
+        /// </summary>
+        public bool IsPostpone { get; set; }
+        /// <summary>
+        /// This is a property for complete or not
+        /// </summary>
+        public bool IsComplete { get; set; }
+        /// <summary>
+        /// This is a property for cancle or not
+        /// </summary>
+        public bool IsCancel { get; set; }
+
+
+
+        /// <summary>
+        /// This is a property for extended json data
+        /// </summary>
+        public string ExtendedDataRecord { get; set; }
+
+        /// <summary>
+        ///  This is a property for  UI COLOR
+        /// </summary>
+        public string UiColor { get; set; }
+
+
+
+        /// <summary>
+        /// This is a property for  UI TEXT COLOR
+        /// </summary>
+        public string UiTextColor { get; set; }
+
+        /// <summary>
+        /// This is a foreign property for  icon builder
+        /// </summary>
+        public Guid? IConBuilderId { get; set; }
+
+        /// <summary>
+        /// Navigation for IConBuilderId; it is null when no icon is linked.
+        /// </summary>
+        public IConBuilder IConBuilder { get; set; }
+
+        /// <summary>
+        /// This is a foreign key for role type id
+        /// </summary>
+        public Guid? RoleTypeId { get; set; }
+        /// <summary>
+        /// Optional role type link; null means no role type is set.
+        /// </summary>
+        public RoleType RoleType { get; set; }
+
+        /// <summary>
+        /// This is a foreign key for privacy policy id
+        /// </summary>
+        public Guid? PrivacyPolicyId { get; set; }
+        /// <summary>
+        /// Optional privacy policy link; the start, pending, postpone, complete and cancel flags
+        /// above are separate booleans, and no rule here keeps only one true or ties them to the
+        /// integer State.
+        /// </summary>
+        public PrivacyPolicy PrivacyPolicy { get; set; }
+
+        /// <summary>
+        /// This is a property for product display or not
+        /// </summary>
+        public bool IsProduct { get; set; }
+        /// <summary>
+        /// This is a property for service display or not
+        /// </summary>
+        public bool IsService { get; set; }
+        /// <summary>
+        /// This is a property for event display or not
+        /// </summary>
+        public bool IsEvent { get; set; }
+        
+        /// <summary>
+        /// This is a property for bool status of approval
+        /// </summary>
+        public bool? IsApproved { get; set; }
+
+
+        /// <summary>
+        /// This is a property for default sub category or not
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+        /// <summary>
+        /// This is a property for lock sub category or not
+        /// </summary>
+        public bool IsLock { get; set; }
+        /// <summary>
+        /// This is a property for  bin sub category or not
+        /// </summary>
+        public bool IsBin { get; set; }
+
+        /// <summary>
+        /// Fixed per-class default set at construction; a stored value replaces it on load.
+        /// </summary>
+        public int ConsentKey { get; set; } = 145233;
+    }
+}
