@@ -1,0 +1,3 @@
+namespace CategoryManagement.Domain.Specifications
+{
+}
