@@ -6,7 +6,7 @@ namespace CategoryManagement.Domain.Entities
     /// <summary>
     /// Base document for each entity
     /// </summary>
-    [BsonIgnoreExtraElements]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public abstract class BaseEntity : BaseDocument
     {
         /// <summary>

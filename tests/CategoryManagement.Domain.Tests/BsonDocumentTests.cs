@@ -46,5 +46,17 @@ namespace CategoryManagement.Domain.Tests
             Assert.Equal("Transport", read.Parent.NameDetail);
             Assert.True(read.Parent.IsActive);
         }
+
+        [Fact]
+        public void DocumentWithAFieldTheClassLacksReadsBack()
+        {
+            var child = ChildWithParent();
+            var doc = child.ToBsonDocument();
+            doc.Add("AddedLater", "x");
+
+            var read = BsonSerializer.Deserialize<Category>(doc);
+
+            Assert.Equal(child.CorrelationId, read.CorrelationId);
+        }
     }
 }
