@@ -39,6 +39,13 @@ namespace CategoryManagement.Domain.Example
                 Parent = parent,
                 UIDisplayTemplate = "{\"DisplayType\": 2, \"TemplateType\": 1}",
             };
+            var key = new PermissionKey
+            {
+                CorrelationId = Guid.NewGuid(),
+                IsView = true,
+                StartDateTime = new DateTime(2026, 12, 1, 0, 0, 0, DateTimeKind.Utc),
+                EndDateTime = new DateTime(2026, 12, 31, 0, 0, 0, DateTimeKind.Utc),
+            };
 
             var doc = child.ToBsonDocument();
             Console.WriteLine("BSON document: " + doc);
@@ -54,6 +61,7 @@ namespace CategoryManagement.Domain.Example
             {
                 db.Database.EnsureCreated();
                 db.Categories.Add(child);
+                db.PermissionKeys.Add(key);
                 db.SaveChanges();
             }
 
@@ -61,6 +69,8 @@ namespace CategoryManagement.Domain.Example
             {
                 var saved = db.Categories.Include(c => c.Parent).Single(c => c.Id == child.Id);
                 Console.WriteLine($"PostgreSQL: category {saved.Id} {saved.NameDetail}, template {saved.UIDisplayTemplate}, parent {saved.Parent.Id} {saved.Parent.NameDetail}");
+                var savedKey = db.PermissionKeys.Single(k => k.Id == key.Id);
+                Console.WriteLine($"PostgreSQL: permission key {savedKey.Id}, view {savedKey.IsView}, from {savedKey.StartDateTime:u} to {savedKey.EndDateTime:u}");
             }
         }
     }

@@ -39,9 +39,7 @@ namespace CategoryManagement.Domain.Entities
         /// Both ends of the window are non-nullable. When unset they hold DateTime.MinValue, not
         /// null.
         /// </summary>
-        [Timestamp]
         public DateTime StartDateTime { get; set; }
-        [Timestamp]
         public DateTime EndDateTime { get; set; }
 
         public Guid? ParticipatorsAccessGroupId { get; set; }

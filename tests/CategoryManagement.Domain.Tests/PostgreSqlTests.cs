@@ -68,5 +68,25 @@ namespace CategoryManagement.Domain.Tests
 
             Assert.Equal(PostgresErrorCodes.InvalidTextRepresentation, Assert.IsType<PostgresException>(error.InnerException).SqlState);
         }
+
+        [Fact]
+        public void PermissionKeyTimeWindowIsSavedAndReadBack()
+        {
+            var key = new PermissionKey
+            {
+                StartDateTime = new DateTime(2026, 12, 1, 8, 0, 0, DateTimeKind.Utc),
+                EndDateTime = new DateTime(2026, 12, 31, 18, 30, 0, DateTimeKind.Utc),
+            };
+            using (var db = new TestContext())
+            {
+                db.PermissionKeys.Add(key);
+                db.SaveChanges();
+            }
+
+            using var read = new TestContext();
+            var back = read.PermissionKeys.Single(k => k.Id == key.Id);
+            Assert.Equal(key.StartDateTime, back.StartDateTime);
+            Assert.Equal(key.EndDateTime, back.EndDateTime);
+        }
     }
 }
