@@ -8,7 +8,7 @@ using Xunit;
 namespace CategoryManagement.Domain.Tests
 {
     /// <summary>
-    /// Job 2: entities as MongoDB documents.
+    /// Entities as MongoDB documents.
     /// </summary>
     public class BsonDocumentTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace CategoryManagement.Domain.Tests
 {
     /// <summary>
-    /// Job 4: a category's UIDisplayTemplate string read as typed display settings.
+    /// A category's UIDisplayTemplate string read as typed display settings.
     /// </summary>
     public class DisplaySettingsTests
     {

@@ -35,7 +35,7 @@ namespace CategoryManagement.Domain.Tests
     }
 
     /// <summary>
-    /// Job 3: entities in PostgreSQL through EF Core, against a running server.
+    /// Entities in PostgreSQL through EF Core, against a running server.
     /// </summary>
     public class PostgreSqlTests : IClassFixture<TestDatabase>
     {
